@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Developer
+{
+    public class CustomToolStripRenderer : ToolStripProfessionalRenderer
+    {
+    }
+}
