@@ -82,12 +82,6 @@ namespace Developer
             Assert.Empty(pending);
         }
 
-        // Lets the window handle what is queued for it (typing, clicks) before the test goes on.
-        public static void Settle()
-        {
-            Application.DoEvents();
-        }
-
         public static string Message(Form dialog)
         {
             FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
