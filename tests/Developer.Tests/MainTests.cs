@@ -205,7 +205,7 @@ namespace Developer
         }
 
         [Fact]
-        public void ExitEndsTheProgram()
+        public async Task ExitEndsTheProgram()
         {
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Ui).Assembly.CodeBase).LocalPath + "\"");
             start.UseShellExecute = false;
@@ -214,8 +214,8 @@ namespace Developer
             using (Process process = Process.Start(start))
             {
                 Task<string> errors = process.StandardError.ReadToEndAsync();
-                string output = process.StandardOutput.ReadToEnd();
-                Assert.True(output.Trim() == "Exit clicked", output + errors.Result);
+                string output = await process.StandardOutput.ReadToEndAsync();
+                Assert.True(output.Trim() == "Exit clicked", output + await errors);
             }
         }
 
