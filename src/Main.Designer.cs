@@ -2250,6 +2250,7 @@ namespace Developer
                                     break;
                             }
                         }
+                        this.TabControl1.Focus();
                         this.TabControl1.TabPages.Remove(this.TabControl1.SelectedTab);
                         this.openTabCount--;
                         this.TabControl1.SelectTab(this.openTabCount - 1);

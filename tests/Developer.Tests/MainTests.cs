@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Developer
 {
-    // One test a job of ../shared/JOBS.md, through the real main window, then the rules they rest on.
+    // One test a job, through the real main window, then the rules they rest on.
     public class MainTests : IDisposable
     {
         private const string Untitled1Changed = "Do you want to save the changes you made to Untitled.1?";
@@ -480,9 +480,13 @@ namespace Developer
             Ui.Run(main =>
             {
                 main.NewToolStripButton.PerformClick();
+                Document(main).Focus();
                 Document(main).AppendText("closed");
                 main.CloseLabel.PerformClick();
                 Assert.Equal("closed", File.ReadAllText(path));
+                Assert.Equal(1, main.TabControl1.TabCount);
+                Assert.Equal(0, main.TabControl1.SelectedIndex);
+                Assert.Equal("Untitled.1 - Developer", main.Text);
                 main.CloseLabel.PerformClick();
                 Assert.True(main.IsDisposed);
             }, Ui.Reply("Do you want to save the changes you made to Untitled.2?", "Yes"), Ui.File(path));
