@@ -1699,7 +1699,8 @@ namespace Developer
                                 saveFileDialog.Filter = "All Files|*.*|Text Documents (*.txt)|*.txt|Rich Text Format (*.rtf)|*.rtf|HTML (*.html)|*.html";
                                 if (saveFileDialog.ShowDialog() != DialogResult.OK)
                                 {
-                                    continue;
+                                    ((FormClosingEventArgs) e).Cancel = true;
+                                    return;
                                 }
                                 string selectedExtension = saveFileDialog.FileName.Substring(saveFileDialog.FileName.LastIndexOf(".") + 1);
                                 selectedExtension = selectedExtension.ToUpper();
@@ -1733,7 +1734,7 @@ namespace Developer
             string tag = path + ";" + state;
             ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
             this.CharCount.Text = "Char Count: " + Conversions.ToString(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Length);
-            string[] words = ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Split(new char[] { ' ' });
+            string[] words = ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             int count = 0;
             int lastIndex = words.Length - 1;
             for (int i = 0; i <= lastIndex; i++)
@@ -1760,7 +1761,7 @@ namespace Developer
         private void UpdateCounts()
         {
             this.CharCount.Text = "Char Count: " + Conversions.ToString(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Length);
-            string[] words = ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Split(new char[] { ' ' });
+            string[] words = ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             int count = 0;
             int lastIndex = words.Length - 1;
             for (int i = 0; i <= lastIndex; i++)
@@ -2046,7 +2047,7 @@ namespace Developer
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ProjectData.EndApp();
+            this.Close();
         }
 
         private void UndoToolStripMenuItem_Click(object sender, EventArgs e)
@@ -2164,37 +2165,49 @@ namespace Developer
 
         private void BoldToolStripButton_Click(object sender, EventArgs e)
         {
-            if (((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style == FontStyle.Bold)
+            if (((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont == null)
             {
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, FontStyle.Regular);
+                return;
+            }
+            if ((((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style & FontStyle.Bold) == FontStyle.Bold)
+            {
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style & ~FontStyle.Bold);
             }
             else
             {
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, FontStyle.Bold);
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style | FontStyle.Bold);
             }
         }
 
         private void ItalicToolStripButton_Click(object sender, EventArgs e)
         {
-            if (((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style == FontStyle.Italic)
+            if (((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont == null)
             {
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, FontStyle.Regular);
+                return;
+            }
+            if ((((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style & FontStyle.Italic) == FontStyle.Italic)
+            {
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style & ~FontStyle.Italic);
             }
             else
             {
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, FontStyle.Italic);
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style | FontStyle.Italic);
             }
         }
 
         private void UnderlineToolStripButton_Click(object sender, EventArgs e)
         {
-            if (((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style == FontStyle.Underline)
+            if (((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont == null)
             {
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, FontStyle.Regular);
+                return;
+            }
+            if ((((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style & FontStyle.Underline) == FontStyle.Underline)
+            {
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style & ~FontStyle.Underline);
             }
             else
             {
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, FontStyle.Underline);
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont, ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont.Style | FontStyle.Underline);
             }
         }
 
@@ -2245,6 +2258,10 @@ namespace Developer
                                             {
                                                 ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SaveFile(dialog.FileName, RichTextBoxStreamType.PlainText);
                                             }
+                                        }
+                                        else
+                                        {
+                                            return;
                                         }
                                     }
                                     break;
@@ -2333,7 +2350,10 @@ namespace Developer
                             break;
                     }
                 }
-                Process.Start(path);
+                if (Operators.CompareString(path, "Plain Text", false) != 0)
+                {
+                    Process.Start(path);
+                }
             }
             catch (Exception ex)
             {
@@ -2389,9 +2409,11 @@ namespace Developer
                 if (Operators.CompareString(input, string.Empty, false) != 0)
                 {
                     HttpWebRequest request = (HttpWebRequest) WebRequest.Create(input);
-                    HttpWebResponse response = (HttpWebResponse) request.GetResponse();
-                    StreamReader reader = new StreamReader(response.GetResponseStream());
-                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text = reader.ReadToEnd();
+                    using (HttpWebResponse response = (HttpWebResponse) request.GetResponse())
+                    using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                    {
+                        ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text = reader.ReadToEnd();
+                    }
                 }
             }
             catch (Exception ex)

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -7,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -205,18 +203,14 @@ namespace Developer
         }
 
         [Fact]
-        public async Task ExitEndsTheProgram()
+        public void ExitOffersTheModifiedDocumentForSavingAndClosesTheWindow()
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Ui).Assembly.CodeBase).LocalPath + "\"");
-            start.UseShellExecute = false;
-            start.RedirectStandardOutput = true;
-            start.RedirectStandardError = true;
-            using (Process process = Process.Start(start))
+            Ui.Run(main =>
             {
-                Task<string> errors = process.StandardError.ReadToEndAsync();
-                string output = await process.StandardOutput.ReadToEndAsync();
-                Assert.True(output.Trim() == "Exit clicked", output + await errors);
-            }
+                Document(main).AppendText("unsaved");
+                main.ExitToolStripMenuItem.PerformClick();
+                Assert.True(main.IsDisposed);
+            }, Ui.Reply(Untitled1Changed, "No"));
         }
 
         [Fact]
@@ -440,6 +434,13 @@ namespace Developer
                 Assert.Equal(FontStyle.Underline, Document(main).SelectionFont.Style);
                 main.UnderlineToolStripButton.PerformClick();
                 Assert.Equal(FontStyle.Regular, Document(main).SelectionFont.Style);
+                Document(main).Select(1, 1);
+                Document(main).SelectionFont = new Font(Document(main).SelectionFont.FontFamily, 20f);
+                Document(main).Select(0, 3);
+                Assert.Null(Document(main).SelectionFont);
+                main.BoldToolStripButton.PerformClick();
+                main.ItalicToolStripButton.PerformClick();
+                main.UnderlineToolStripButton.PerformClick();
             });
         }
 
@@ -490,6 +491,24 @@ namespace Developer
                 main.CloseLabel.PerformClick();
                 Assert.True(main.IsDisposed);
             }, Ui.Reply("Do you want to save the changes you made to Untitled.2?", "Yes"), Ui.File(path));
+        }
+
+        [Fact]
+        public void CloseWithYesAndACancelledSaveAsKeepsTheTabAndOnTheOnlyTabTheWindow()
+        {
+            Ui.Run(main =>
+            {
+                main.NewToolStripButton.PerformClick();
+                Document(main).AppendText("second");
+                main.CloseLabel.PerformClick();
+                Assert.Equal(2, main.TabControl1.TabCount);
+                Assert.Equal("second", Document(main).Text);
+                main.CloseLabel.PerformClick();
+                Document(main).AppendText("first");
+                main.CloseLabel.PerformClick();
+                Assert.False(main.IsDisposed);
+                Assert.Equal("first", Document(main).Text);
+            }, Ui.Reply("Do you want to save the changes you made to Untitled.2?", "Yes"), Ui.Cancel, Ui.Reply("Do you want to save the changes you made to Untitled.2?", "No"), Ui.Reply(Untitled1Changed, "Yes"), Ui.Cancel);
         }
 
         [Fact]

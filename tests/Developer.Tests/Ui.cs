@@ -15,17 +15,6 @@ namespace Developer
     // (message boxes, file dialogs, input boxes) that it opens, in order, as a user would.
     internal static class Ui
     {
-        // The Exit test's process of its own: shows the real window and clicks File > Exit.
-        private static void Main()
-        {
-            Run(main =>
-            {
-                Console.WriteLine("Exit clicked");
-                main.ExitToolStripMenuItem.PerformClick();
-                Console.WriteLine("Still running");
-            });
-        }
-
         public static void Run(Action<Main> test, params Action<Form>[] answers)
         {
             ExceptionDispatchInfo failure = null;
@@ -107,6 +96,9 @@ namespace Developer
                 ((Button)dialog.AcceptButton).PerformClick();
             };
         }
+
+        // An Open or Save As dialog: clicks its Cancel button.
+        public static readonly Action<Form> Cancel = dialog => dialog.Controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick();
 
         // The Load Web Page input box: types the answer and clicks OK.
         public static Action<Form> Type(string answer)
