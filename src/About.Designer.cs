@@ -12,7 +12,6 @@ namespace Developer
     [DesignerGenerated]
     public class About : Form
     {
-        // Fields
         private IContainer components;
         [AccessedThroughProperty("NameLabel")]
         private Label _NameLabel;
@@ -21,7 +20,6 @@ namespace Developer
         [AccessedThroughProperty("OKButton")]
         private Button _OKButton;
 
-        // Methods
         public About()
         {
             this.Load += new EventHandler(this.About_Load);

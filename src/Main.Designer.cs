@@ -17,7 +17,6 @@ namespace Developer
     [DesignerGenerated]
     public class Main : Form
     {
-        // Fields
         private IContainer components;
         [AccessedThroughProperty("MenuStrip1")]
         private MenuStrip _MenuStrip1;
@@ -141,7 +140,6 @@ namespace Developer
         private int openTabCount;
         private int documentCount;
 
-        // Methods
         public Main()
         {
             this.FormClosing += new FormClosingEventHandler(this.Main_FormClosing);
@@ -2044,7 +2042,6 @@ namespace Developer
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -2424,37 +2421,37 @@ namespace Developer
             }
         }
 
-        [SpecialName, DebuggerStepThrough]
+        [DebuggerStepThrough]
         private void Document_TextChanged(object sender, EventArgs e)
         {
             this.MarkModified();
         }
 
-        [SpecialName, DebuggerStepThrough]
+        [DebuggerStepThrough]
         private void Document_SelectionChanged(object sender, EventArgs e)
         {
             this.ShowSelectionFont();
         }
 
-        [DebuggerStepThrough, SpecialName]
+        [DebuggerStepThrough]
         private void Document_Click(object sender, EventArgs e)
         {
             this.UpdateCounts();
         }
 
-        [DebuggerStepThrough, SpecialName]
+        [DebuggerStepThrough]
         private void NewDocument_TextChanged(object sender, EventArgs e)
         {
             this.MarkModified();
         }
 
-        [SpecialName, DebuggerStepThrough]
+        [DebuggerStepThrough]
         private void NewDocument_SelectionChanged(object sender, EventArgs e)
         {
             this.ShowSelectionFont();
         }
 
-        [DebuggerStepThrough, SpecialName]
+        [DebuggerStepThrough]
         private void NewDocument_Click(object sender, EventArgs e)
         {
             this.UpdateCounts();
