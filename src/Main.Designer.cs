@@ -1642,7 +1642,7 @@ namespace Developer
                 ProjectData.ClearProjectError();
             }
             RichTextBox box = new RichTextBox();
-            box.Name = "Untitled." + Conversions.ToString((int)(this.documentCount + 1));
+            box.Name = "Untitled." + Conversions.ToString(this.documentCount + 1);
             box.Tag = "Plain Text;Null";
             box.Dock = DockStyle.Fill;
             box.Font = new Font("Segoe UI", 10f);
@@ -1658,7 +1658,7 @@ namespace Developer
             this.documentCount++;
         }
 
-        private void Main_FormClosing(object sender, EventArgs e)
+        private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             int lastIndex = this.openTabCount - 1;
             for (int i = 0; i <= lastIndex; i++)
@@ -1697,7 +1697,7 @@ namespace Developer
                                 saveFileDialog.Filter = "All Files|*.*|Text Documents (*.txt)|*.txt|Rich Text Format (*.rtf)|*.rtf|HTML (*.html)|*.html";
                                 if (saveFileDialog.ShowDialog() != DialogResult.OK)
                                 {
-                                    ((FormClosingEventArgs) e).Cancel = true;
+                                    e.Cancel = true;
                                     return;
                                 }
                                 string selectedExtension = saveFileDialog.FileName.Substring(saveFileDialog.FileName.LastIndexOf(".") + 1);
@@ -1822,7 +1822,7 @@ namespace Developer
         {
             try
             {
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(this.ComboFont.Text, (float) Convert.ToInt32(this.ComboSize.Text));
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(this.ComboFont.Text, Convert.ToInt32(this.ComboSize.Text));
             }
             catch (Exception ex)
             {
@@ -1835,7 +1835,7 @@ namespace Developer
         {
             try
             {
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(this.ComboFont.Text, (float) Convert.ToInt32(this.ComboSize.Text));
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectionFont = new Font(this.ComboFont.Text, Convert.ToInt32(this.ComboSize.Text));
             }
             catch (Exception ex)
             {
@@ -1847,7 +1847,7 @@ namespace Developer
         private void NewToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RichTextBox box = new RichTextBox();
-            box.Name = "Untitled." + Conversions.ToString((int)(this.documentCount + 1));
+            box.Name = "Untitled." + Conversions.ToString(this.documentCount + 1);
             box.Tag = "Plain Text;Null";
             box.Dock = DockStyle.Fill;
             box.Font = new Font("Segoe UI", 10f);
