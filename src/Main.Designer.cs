@@ -1660,8 +1660,7 @@ namespace Developer
 
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            int lastIndex = this.openTabCount - 1;
-            for (int i = 0; i <= lastIndex; i++)
+            for (int i = 0; i < this.openTabCount; i++)
             {
                 this.TabControl1.SelectTab(i);
                 string documentName = ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Name;
@@ -1729,13 +1728,11 @@ namespace Developer
             string path = parts[0];
             string state = parts[1];
             state = "Yes";
-            string tag = path + ";" + state;
-            ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
+            ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = path + ";" + state;
             this.CharCount.Text = "Char Count: " + Conversions.ToString(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Length);
             string[] words = ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             int count = 0;
-            int lastIndex = words.Length - 1;
-            for (int i = 0; i <= lastIndex; i++)
+            for (int i = 0; i < words.Length; i++)
             {
                 count++;
             }
@@ -1761,8 +1758,7 @@ namespace Developer
             this.CharCount.Text = "Char Count: " + Conversions.ToString(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Length);
             string[] words = ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Text.Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             int count = 0;
-            int lastIndex = words.Length - 1;
-            for (int i = 0; i <= lastIndex; i++)
+            for (int i = 0; i < words.Length; i++)
             {
                 count++;
             }
@@ -1795,8 +1791,7 @@ namespace Developer
                     }
                     path = fileName;
                     state = "Null";
-                    string tag = path + ";" + state;
-                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
+                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = path + ";" + state;
                     ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Name = shortName;
                     this.TabControl1.SelectedTab.Text = shortName;
                     this.Text = shortName + " - Developer";
@@ -1812,8 +1807,7 @@ namespace Developer
 
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string text = this.TabControl1.SelectedTab.Text;
-            this.Text = text + " - Developer";
+            this.Text = this.TabControl1.SelectedTab.Text + " - Developer";
             this.CharCount.Text = "Char Count:";
             this.WordCount.Text = "Words:";
         }
@@ -1893,8 +1887,7 @@ namespace Developer
                                     ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SaveFile(path, RichTextBoxStreamType.PlainText);
                                 }
                                 state = "Null";
-                                string tag = path + ";" + state;
-                                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
+                                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = path + ";" + state;
                                 this.OpenFile();
                             }
                             else
@@ -1916,8 +1909,7 @@ namespace Developer
                                     }
                                     path = dialog.FileName;
                                     state = "Null";
-                                    string tag = path + ";" + state;
-                                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
+                                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = path + ";" + state;
                                     name = path.Substring(path.LastIndexOf(@"\") + 1);
                                     ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Name = name;
                                     this.TabControl1.SelectedTab.Text = name;
@@ -1962,8 +1954,7 @@ namespace Developer
                         ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SaveFile(path, RichTextBoxStreamType.PlainText);
                     }
                     state = "Null";
-                    string tag = path + ";" + state;
-                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
+                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = path + ";" + state;
                 }
                 else
                 {
@@ -1984,8 +1975,7 @@ namespace Developer
                         }
                         path = saveFileDialog.FileName;
                         state = "Null";
-                        string tag = path + ";" + state;
-                        ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
+                        ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = path + ";" + state;
                         name = path.Substring(path.LastIndexOf(@"\") + 1);
                         ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Name = name;
                         this.TabControl1.SelectedTab.Text = name;
@@ -2026,8 +2016,7 @@ namespace Developer
                     }
                     path = dialog.FileName;
                     state = "Null";
-                    string tag = path + ";" + state;
-                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
+                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = path + ";" + state;
                     name = path.Substring(path.LastIndexOf(@"\") + 1);
                     ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Name = name;
                     this.TabControl1.SelectedTab.Text = name;
@@ -2123,14 +2112,12 @@ namespace Developer
             {
                 StringBuilder builder = new StringBuilder();
                 byte[] bytes = Encoding.ASCII.GetBytes(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectedText);
-                for (int i = 0; i < bytes.Length; i++)
+                foreach (byte value in bytes)
                 {
-                    byte value = bytes[i];
                     builder.Append(Convert.ToString(value, 2).PadLeft(8, '0'));
                     builder.Append(' ');
                 }
-                string binary = builder.ToString().Substring(0, builder.ToString().Length - 1);
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectedText = binary;
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectedText = builder.ToString().Substring(0, builder.ToString().Length - 1);
             }
             catch (Exception ex)
             {
@@ -2145,13 +2132,11 @@ namespace Developer
             {
                 string bits = Regex.Replace(((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectedText, @"\s", string.Empty);
                 byte[] buffer = new byte[((int) Math.Round((bits.Length / 8.0) - 1.0)) + 1];
-                int lastIndex = buffer.Length - 1;
-                for (int i = 0; i <= lastIndex; i++)
+                for (int i = 0; i < buffer.Length; i++)
                 {
                     buffer[i] = Convert.ToByte(bits.Substring(i * 8, 8), 2);
                 }
-                string text = Encoding.ASCII.GetString(buffer);
-                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectedText = text;
+                ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).SelectedText = Encoding.ASCII.GetString(buffer);
             }
             catch (Exception ex)
             {
@@ -2336,8 +2321,7 @@ namespace Developer
                                     }
                                     path = dialog.FileName;
                                     state = "Null";
-                                    string tag = path + ";" + state;
-                                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = tag;
+                                    ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Tag = path + ";" + state;
                                     name = path.Substring(path.LastIndexOf(@"\") + 1);
                                     ((RichTextBox) this.TabControl1.SelectedTab.Controls[0]).Name = name;
                                     this.TabControl1.SelectedTab.Text = name;
@@ -2401,8 +2385,7 @@ namespace Developer
         {
             try
             {
-                string input = string.Empty;
-                input = Interaction.InputBox("Enter your url", "Load Web Page", string.Empty, -1, -1);
+                string input = Interaction.InputBox("Enter your url", "Load Web Page", string.Empty, -1, -1);
                 if (Operators.CompareString(input, string.Empty, false) != 0)
                 {
                     HttpWebRequest request = (HttpWebRequest) WebRequest.Create(input);
