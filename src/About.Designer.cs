@@ -129,9 +129,9 @@ namespace Developer
 
         private void About_Load(object sender, EventArgs e)
         {
-            AssemblyName assembly = typeof(About).Assembly.GetName();
-            this.NameLabel.Text = assembly.Name;
-            this.VersionLabel.Text = "Version " + assembly.Version.ToString();
+            AssemblyName assemblyName = typeof(About).Assembly.GetName();
+            this.NameLabel.Text = assemblyName.Name;
+            this.VersionLabel.Text = "Version " + assemblyName.Version.ToString();
         }
 
         private void OKButton_Click(object sender, EventArgs e)

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Developer
 {
-    // One test a job, through the real main window, then the rules they rest on.
+    // Each test drives the real main window: its features first, then the rules they rest on.
     public class MainTests : IDisposable
     {
         private const string Untitled1Changed = "Do you want to save the changes you made to Untitled.1?";
